@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.IO.MemoryMappedFiles;
 using System.Runtime.InteropServices;
 
 namespace GalneLio.SharedMemory
@@ -12,18 +14,24 @@ namespace GalneLio.SharedMemory
     [ProgId("SharedMemory.MemoryFile")]
     public class MemoryFile : IMemoryFile
     {
+        private MemoryMappedFile Map;
+
         public void CreateOrOpen(string MapName)
         {
+            Map = MemoryMappedFile.CreateOrOpen(MapName, 65536);
         }
 
         public void Write(string Text)
         {
+            using (var View = Map.CreateViewStream())
+                new BinaryWriter(View).Write(Text);
         }
 
         public string Read()
         {
             // Returns empty text, never null.
-            return string.Empty;
+            using (var View = Map.CreateViewStream())
+                return new BinaryReader(View).ReadString();
         }
     }
 }
